@@ -1,0 +1,11 @@
+namespace Dordenor.Sdk.XF.Data
+{
+    /// <summary>
+    /// Reason for a toolbar tracker update notification.
+    /// </summary>
+    public enum ToolbarTrackerUpdateType
+    {
+        OnPageUpdated,
+        ToolbarUpdated
+    }
+}
