@@ -1,0 +1,11 @@
+namespace Dordenor.Sdk.XF.Controls
+{
+    using Xamarin.Forms;
+
+    /// <summary>
+    /// Label used by the SDK's controls.
+    /// </summary>
+    public class CustomLabel : Label
+    {
+    }
+}
