@@ -44,6 +44,9 @@ namespace Dordenor.Sdk.XF.Tests
             Assert.Equal("Home", ((CustomLabel)right[0]).Text);
             Assert.True(arrow.IsVisible);
             Assert.Equal("\uF125", arrow.Text);
+            Assert.All(
+                typeof(IosSettingsTwoColumnItem).GetFields(),
+                field => Assert.Equal(typeof(IosSettingsTwoColumnItem), ((BindableProperty)field.GetValue(null)).DeclaringType));
         }
     }
 }

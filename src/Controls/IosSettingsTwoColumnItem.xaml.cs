@@ -15,7 +15,7 @@ namespace Dordenor.Sdk.XF.Controls
         /// check below treats null and empty as different, so assigning null over the default still
         /// writes.
         /// </summary>
-        public static readonly Xamarin.Forms.BindableProperty HeaderProperty = Xamarin.Forms.BindableProperty.Create("Header", typeof(string), typeof(IosSettingsItem), string.Empty, Xamarin.Forms.BindingMode.OneWay);
+        public static readonly Xamarin.Forms.BindableProperty HeaderProperty = Xamarin.Forms.BindableProperty.Create("Header", typeof(string), typeof(IosSettingsTwoColumnItem), string.Empty, Xamarin.Forms.BindingMode.OneWay);
         public string Header
         {
             get { return (string)GetValue(HeaderProperty); }
@@ -31,7 +31,7 @@ namespace Dordenor.Sdk.XF.Controls
             }
         }
 
-        public static readonly Xamarin.Forms.BindableProperty DescriptionProperty = Xamarin.Forms.BindableProperty.Create("Description", typeof(string), typeof(IosSettingsItem), string.Empty, Xamarin.Forms.BindingMode.OneWay);
+        public static readonly Xamarin.Forms.BindableProperty DescriptionProperty = Xamarin.Forms.BindableProperty.Create("Description", typeof(string), typeof(IosSettingsTwoColumnItem), string.Empty, Xamarin.Forms.BindingMode.OneWay);
         public string Description
         {
             get { return (string)GetValue(DescriptionProperty); }
@@ -45,7 +45,7 @@ namespace Dordenor.Sdk.XF.Controls
             }
         }
 
-        public static readonly Xamarin.Forms.BindableProperty HeaderStyleProperty = Xamarin.Forms.BindableProperty.Create("HeaderStyle", typeof(Xamarin.Forms.Style), typeof(IosSettingsItem));
+        public static readonly Xamarin.Forms.BindableProperty HeaderStyleProperty = Xamarin.Forms.BindableProperty.Create("HeaderStyle", typeof(Xamarin.Forms.Style), typeof(IosSettingsTwoColumnItem));
         public Xamarin.Forms.Style HeaderStyle
         {
             get { return (Xamarin.Forms.Style)GetValue(HeaderStyleProperty); }
@@ -59,7 +59,7 @@ namespace Dordenor.Sdk.XF.Controls
             }
         }
 
-        public static readonly Xamarin.Forms.BindableProperty DescriptionStyleProperty = Xamarin.Forms.BindableProperty.Create("DescriptionStyle", typeof(Xamarin.Forms.Style), typeof(IosSettingsItem));
+        public static readonly Xamarin.Forms.BindableProperty DescriptionStyleProperty = Xamarin.Forms.BindableProperty.Create("DescriptionStyle", typeof(Xamarin.Forms.Style), typeof(IosSettingsTwoColumnItem));
         public Xamarin.Forms.Style DescriptionStyle
         {
             get { return (Xamarin.Forms.Style)GetValue(DescriptionStyleProperty); }
@@ -76,7 +76,7 @@ namespace Dordenor.Sdk.XF.Controls
         /// <summary>
         /// False by default, so the arrow stays hidden unless a caller or binding turns it on.
         /// </summary>
-        public static readonly Xamarin.Forms.BindableProperty ArrowVisisbilityProperty = Xamarin.Forms.BindableProperty.Create("ArrowVisisbility", typeof(bool), typeof(IosSettingsItem), false, Xamarin.Forms.BindingMode.OneWay);
+        public static readonly Xamarin.Forms.BindableProperty ArrowVisisbilityProperty = Xamarin.Forms.BindableProperty.Create("ArrowVisisbility", typeof(bool), typeof(IosSettingsTwoColumnItem), false, Xamarin.Forms.BindingMode.OneWay);
         public bool ArrowVisisbility
         {
             get { return (bool)GetValue(ArrowVisisbilityProperty); }
@@ -93,7 +93,7 @@ namespace Dordenor.Sdk.XF.Controls
         /// <summary>
         /// Black by default. Only the arrow glyph uses this color; the labels follow their styles.
         /// </summary>
-        public static readonly Xamarin.Forms.BindableProperty ArrowTextColorProperty = Xamarin.Forms.BindableProperty.Create("ArrowTextColor", typeof(Xamarin.Forms.Color), typeof(IosSettingsItem), Xamarin.Forms.Color.Black, Xamarin.Forms.BindingMode.OneWay);
+        public static readonly Xamarin.Forms.BindableProperty ArrowTextColorProperty = Xamarin.Forms.BindableProperty.Create("ArrowTextColor", typeof(Xamarin.Forms.Color), typeof(IosSettingsTwoColumnItem), Xamarin.Forms.Color.Black, Xamarin.Forms.BindingMode.OneWay);
         public Xamarin.Forms.Color ArrowTextColor
         {
             get { return (Xamarin.Forms.Color)GetValue(ArrowTextColorProperty); }
