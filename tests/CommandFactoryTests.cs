@@ -56,15 +56,18 @@ namespace Dordenor.Sdk.XF.Tests
         }
 
         [Fact]
-        public void CommandThatIsNotObservableLeavesItsScopeOpenAndUnregisteredNameGivesNull()
+        public void CommandThatIsNotObservableLeavesItsScopeOpenAndUnregisteredNameGivesNullAndEndsItsScope()
         {
             var factory = this.container.Resolve<ICommandFactory>();
+            var ended = 0;
+            this.container.ChildLifetimeScopeBeginning += (sender, args) => args.LifetimeScope.CurrentScopeEnding += (s, e) => ended++;
             var plain = Assert.IsType<PlainCommand>(factory.GetCommand("plain"));
 
             plain.Execute("a");
 
             Assert.False(plain.Probe.IsDisposed);
             Assert.Null(factory.GetCommand("missing"));
+            Assert.Equal(1, ended);
         }
 
         [Fact]

@@ -23,14 +23,18 @@ namespace Dordenor.Sdk.XF.Tiles
 
             scope.TryResolveNamed(name, typeof(ICommand), out var commandObject);
 
+            // Nothing resolved under this name, so nothing else would ever end the scope.
+            if (commandObject == null)
+                scope.Dispose();
+
             var command = commandObject as IObservableCommand;
 
-            // Only observable commands hand their scope to a CommandObserver; otherwise the scope
-            // stays open.
+            // Only observable commands hand their scope to a CommandObserver; a plain command keeps
+            // its scope open, as its dependencies live there.
             if (command != null)
                 command.Completed.Subscribe(new CommandObserver(scope));
 
-            // Returns null when the name is unregistered.
+            // Returns null, its scope already ended, when the name is unregistered.
             return commandObject as ICommand;
         }
     }
