@@ -3,25 +3,25 @@ using System.ComponentModel;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 namespace Dordenor.Sdk.XF.Controls {
-	public partial class IosSettingsItem : global::Xamarin.Forms.Grid {
+	public partial class IosSettingsItem : Grid {
 		/// <summary>
 		/// The name string must match the CLR property name, because the XAML binds by that path.
 		/// TwoWay means consumer bindings write back to their source by default.
 		/// </summary>
-		public static readonly BindableProperty HeaderProperty = BindableProperty.Create ("Header", typeof(string), typeof(IosSettingsItem), string.Empty, BindingMode.TwoWay, null, null, null, null);
+		public static readonly BindableProperty HeaderProperty = BindableProperty.Create ("Header", typeof(string), typeof(IosSettingsItem), string.Empty, BindingMode.TwoWay);
 
-		public static readonly BindableProperty DescriptionProperty = BindableProperty.Create ("Description", typeof(string), typeof(IosSettingsItem), string.Empty, BindingMode.TwoWay, null, null, null, null);
+		public static readonly BindableProperty DescriptionProperty = BindableProperty.Create ("Description", typeof(string), typeof(IosSettingsItem), string.Empty, BindingMode.TwoWay);
 
-		public static readonly BindableProperty HeaderStyleProperty = BindableProperty.Create ("HeaderStyle", typeof(Style), typeof(IosSettingsItem), null, BindingMode.TwoWay, null, null, null, null);
+		public static readonly BindableProperty HeaderStyleProperty = BindableProperty.Create ("HeaderStyle", typeof(Style), typeof(IosSettingsItem), null, BindingMode.TwoWay);
 
-		public static readonly BindableProperty DescriptionStyleProperty = BindableProperty.Create ("DescriptionStyle", typeof(Style), typeof(IosSettingsItem), null, BindingMode.TwoWay, null, null, null, null);
+		public static readonly BindableProperty DescriptionStyleProperty = BindableProperty.Create ("DescriptionStyle", typeof(Style), typeof(IosSettingsItem), null, BindingMode.TwoWay);
 
 		/// <summary>
 		/// Defaults to false, so the arrow stays hidden unless a consumer turns it on.
 		/// </summary>
-		public static readonly BindableProperty ArrowVisisbilityProperty = BindableProperty.Create ("ArrowVisisbility", typeof(bool), typeof(IosSettingsItem), false, BindingMode.TwoWay, null, null, null, null);
+		public static readonly BindableProperty ArrowVisisbilityProperty = BindableProperty.Create ("ArrowVisisbility", typeof(bool), typeof(IosSettingsItem), false, BindingMode.TwoWay);
 
-		public static readonly BindableProperty ArrowTextColorProperty = BindableProperty.Create ("ArrowTextColor", typeof(Color), typeof(IosSettingsItem), Color.Black, BindingMode.TwoWay, null, null, null, null);
+		public static readonly BindableProperty ArrowTextColorProperty = BindableProperty.Create ("ArrowTextColor", typeof(Color), typeof(IosSettingsItem), Color.Black, BindingMode.TwoWay);
 
 		public IosSettingsItem ()
 		{
